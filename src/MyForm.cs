@@ -63,7 +63,7 @@ namespace CCSkinForm
         private Point m_MousePoint;
         private Point m_LastPoint;
 
-        private void panel1_MouseDown(object sender, MouseEventArgs e)
+        private void TitlePanel_MouseDown(object sender, MouseEventArgs e)
         {
             this.OnMouseDown(e);
             m_LastPoint = this.Location;
@@ -72,7 +72,7 @@ namespace CCSkinForm
             m_MousePoint = this.PointToScreen(e.Location);
         }
 
-        private void panel1_MouseMove(object sender, MouseEventArgs e)
+        private void TitlePanel_MouseMove(object sender, MouseEventArgs e)
         {
             this.OnMouseMove(e);
             if (e.Button == MouseButtons.Left)
