@@ -77,10 +77,10 @@ namespace CCSkinForm
             this.OnMouseMove(e);
             if (e.Button == MouseButtons.Left)
             {
-                Point temp = this.PointToScreen(e.Location);
-                Point m_Temp = this.m_LastPoint;
-                m_Temp.Offset(temp.X - m_MousePoint.X, temp.Y - m_MousePoint.Y);
-                this.Location = m_Temp;
+                Point cursorPoint = this.PointToScreen(e.Location);
+                Point location = this.m_LastPoint;
+                location.Offset(cursorPoint.X - m_MousePoint.X, cursorPoint.Y - m_MousePoint.Y);
+                this.Location = location;
             }
         }
 
