@@ -1,5 +1,4 @@
 using System;
-using System.Windows.Forms.VisualStyles;
 using CCWin;
 using System.Windows.Forms;
 using System.Drawing;
